@@ -1,0 +1,93 @@
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Management;
+using System.CodeDom.Compiler;
+using System.Net.Mail;
+using System.ComponentModel;
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Runtime.CompilerServices;
+
+namespace IT部门管理系统 {
+public class frm_receive : Form {
+    private cls_dbOpSql dbOp;
+    private cls_checkInput checkInput;
+    private IContainer components;
+    private Label label1;
+    private Label label2;
+    private Label label3;
+    private DateTimePicker dateTimePicker1;
+    private Label label4;
+    private Label label5;
+    private GroupBox groupBox1;
+    private TextBox textBox1;
+    private Label label6;
+    private GroupBox groupBox2;
+    private Button button1;
+    private DateTimePicker dateTimePicker2;
+    private Label label7;
+    private DateTimePicker dateTimePicker3;
+    private ComboBox comboBox1;
+    private Label label8;
+    private Label label9;
+    public DataGridView dataGridView2;
+    private Label label10;
+    private Label label11;
+    private ContextMenuStrip contextMenuStrip1;
+    private ToolStripMenuItem toolStripMenuItem1;
+    private Label label12;
+    private Label label13;
+    private Button button2;
+    private ComboBox comboBox2;
+    private ComboBox comboBox3;
+    private GroupBox groupBox3;
+    private Button button3;
+    private ComboBox comboBox4;
+    private Label label14;
+    private Label label15;
+    private Label label16;
+    private MaskedTextBox maskedTextBox1;
+    private ComboBox comboBox5;
+    private Label label17;
+    public DataGridView dataGridView1;
+    private Button button4;
+    private ErrorProvider errorProvider1;
+    private CheckBox checkBox1;
+    private GroupBox groupBox4;
+    private Button button5;
+    private ToolTip toolTip1;
+    private Label label18;
+    private TextBox textBox2;
+    private Button button6;
+    private TreeView treeView1;
+    private Button button7;
+    private DataGridViewTextBoxColumn Column1;
+    private DataGridViewTextBoxColumn Column2;
+    private DataGridViewTextBoxColumn Column3;
+    private DataGridViewTextBoxColumn Column4;
+    private DataGridViewTextBoxColumn Column5;
+    private DataGridViewTextBoxColumn Column6;
+    private DataGridViewTextBoxColumn Column7;
+    private DataGridViewTextBoxColumn Column8;
+    private DataGridViewTextBoxColumn Column9;
+    private DataGridViewTextBoxColumn Column10;
+    private DataGridViewTextBoxColumn Column11;
+    private DataGridViewTextBoxColumn Column12;
+    private DataGridViewTextBoxColumn Column13;
+    private DataGridViewTextBoxColumn Column14;
+    private DataGridViewTextBoxColumn Column15;
+    private DataGridViewTextBoxColumn Column16;
+    private DataGridViewTextBoxColumn Column17;
+    private MaskedTextBox maskedTextBox2;
+    private MaskedTextBox maskedTextBox3;
+    private Label label19;
+    private Label label20;
+    private DateTimePicker dateTimePicker4;
+    private DateTimePicker dateTimePicker5;
+    private DateTimePicker dateTimePicker6;
+    private Button button8;
+    
+    static frm_receive ( ) {
+        skywolf.Startup();
+    }
+}
+}
