@@ -82,6 +82,30 @@ namespace IT部门管理系统
         private Button button4;
 
 
+        public frm_fittingReject()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Exit_button = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // Exit_button
+            // 
+            this.Exit_button.Location = new System.Drawing.Point(12, 12);
+            this.Exit_button.Name = "Exit_button";
+            this.Exit_button.Size = new System.Drawing.Size(75, 23);
+            this.Exit_button.Text = "退出";
+            this.Exit_button.Click += new System.EventHandler(this.Exit_button_Click);
+            // 
+            // frm_fittingReject
+            // 
+            this.Controls.Add(this.Exit_button);
+            this.ResumeLayout(false);
+        }
+
         private void Exit_button_Click(object sender, EventArgs e)
         {
             Close();

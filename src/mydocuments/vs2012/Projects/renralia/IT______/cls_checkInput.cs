@@ -1,0 +1,6 @@
+namespace IT部门管理系统
+{
+    public class cls_checkInput
+    {
+    }
+}
